@@ -201,7 +201,7 @@ namespace Test_WFA
             if (ValNum.Text == "")
             {
                 // An empty box falls back to the slider value: slider 5 gives 4.5 V.
-                ValNum_double = (TrackVout.Value) * 0.5 + 2;
+                i = (TrackVout.Value) * 0.5 + 2;
                 return;
             }
 
@@ -398,9 +398,9 @@ namespace Test_WFA
                 else
                 {
                     senseHigh = (~senseHigh) & 0xFF;
-                    // Masking with 0x100 makes senseLow 0 for any byte value, so the negative
-                    // branch depends on the high byte alone.
-                    senseLow = (~senseLow) & 0x100;
+                    // Masking with 0xFF keeps the complemented low byte, whose top nibble joins
+                    // the magnitude.
+                    senseLow = (~senseLow) & 0xFF;
                     currentMeasured = (float)(-0.779 * (((senseHigh & 0x7F) * 16) + (senseLow / 16)));
                     // Negative readings below -10 mA are also forced to zero.
                     if (currentMeasured < -10) currentMeasured = (float)(0.0);
@@ -562,8 +562,8 @@ namespace Test_WFA
         private static string CleanInput(string strIn)
         {
             // Replace invalid characters with empty strings.
-            char[] charArray=strIn.Where(c=>(char.IsDigit(c) || char.IsWhiteSpace(c) || c=='.')).ToArray();
-            // Whitespace and dots survive, so the text may still fail to parse as a number.
+            char[] charArray=strIn.Where(c=>(char.IsDigit(c) || c=='.')).ToArray();
+            // Dots survive, so the text may still fail to parse as a number.
             return new String(charArray);
         }
         private void DevConn_Click(object sender, EventArgs e)
