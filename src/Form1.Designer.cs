@@ -304,7 +304,6 @@ namespace Test_WFA
             this.SimpleBtn.TabStop = true;
             this.SimpleBtn.Text = "Simple";
             this.SimpleBtn.UseVisualStyleBackColor = true;
-            this.SimpleBtn.Visible = false;
             this.SimpleBtn.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
             // 
             // AdvBtn
@@ -316,7 +315,6 @@ namespace Test_WFA
             this.AdvBtn.TabIndex = 27;
             this.AdvBtn.Text = "Adv.";
             this.AdvBtn.UseVisualStyleBackColor = true;
-            this.AdvBtn.Visible = false;
             // 
             // Step1
             // 

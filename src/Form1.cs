@@ -549,12 +549,12 @@ namespace Test_WFA
                 period = 1;
             }
             else period = Convert.ToDouble(FrequencyVal.Text);
-            // Periods under 1 ms are clamped to 1 so Resolution always advances and step mode
-            // cannot stall.
+            // Each 1 ms tick advances Resolution by 1000 / period, so a cycle of 1000 takes Period
+            // ms; periods under 1 ms are clamped to 1.
             if (period < 1)
                 period = 1;
             
-            Resolution += period;
+            Resolution += 1000 / period;
         }
 
 

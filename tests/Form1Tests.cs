@@ -246,5 +246,52 @@ namespace Test_WFA.Tests
             DeviceChange(0x8000);
             Assert.Equal("Device Connected", Field<ToolStripStatusLabel>("toolStripStatusLabel1").Text);
         }
+
+        // Adv mode with Step 2 at 3 V, then Set Output at 5 V; Period and Duty Cycle as given.
+        void StepBetween3And5Volts(string period)
+        {
+            Assert.True(Field<RadioButton>("AdvBtn").Visible);
+            Field<RadioButton>("AdvBtn").PerformClick();
+            Assert.True(Field<TextBox>("StepLow").Visible);
+            Field<TextBox>("StepLow").Text = "3";
+            Field<TextBox>("FrequencyVal").Text = period;
+            SetOutputAt("5");
+        }
+
+        [Fact]
+        public void AdvModeStepsBetweenStep2AndTheSetLevel()
+        {
+            // A 10 ms period: 100 of the cycle's 1000 a tick, Step 2 for the first half.
+            StepBetween3And5Volts("10");
+
+            Tick();
+            Assert.Equal(172.83, Shown("HexVal"), 2);
+            Tick(6);
+            Assert.Equal(73.54, Shown("HexVal"), 2);
+        }
+
+        [Fact]
+        public void PeriodSetsTheCycleInMilliseconds()
+        {
+            // The default 1000 ms period at 50 %: 500 ticks of Step 2, 500 of the set level, again.
+            StepBetween3And5Volts("1000");
+
+            Tick(600);
+            Assert.Equal(73.54, Shown("HexVal"), 2);
+            Tick(403);
+            Assert.Equal(172.83, Shown("HexVal"), 2);
+        }
+
+        [Fact]
+        public void WindowSizeSetsTheChartSpanAfterStop()
+        {
+            StepBetween3And5Volts("10");
+            Tick();
+            Field<Button>("StopBtn").PerformClick();
+
+            Field<TextBox>("WindowSizeVal").Text = "5";
+            Tick();
+            Assert.Equal(5.0, Chart.ChartAreas[0].AxisX.ScaleView.Size);
+        }
     }
 }
