@@ -26,8 +26,6 @@ namespace Test_WFA.Tests
 
         public void Dispose()
         {
-            Environment.SetEnvironmentVariable("MCP2221_UNPLUGGED", null);
-            Environment.SetEnvironmentVariable("MCP2221_LOAD_OHMS", null);
             form.Dispose();
         }
 
