@@ -122,25 +122,15 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class ChartArea : ChartNamedElement
     {
-        public ChartArea()
-        {
-            AxisX = new Axis();
-        }
-
-        public Axis AxisX { get; private set; }
+        public Axis AxisX { get; } = new Axis();
         public string AlignWithChartArea { get; set; }
     }
 
     public class Axis
     {
-        public Axis()
-        {
-            ScaleView = new AxisScaleView();
-        }
-
         public double Minimum { get; set; }
         public bool IsStartedFromZero { get; set; }
-        public AxisScaleView ScaleView { get; private set; }
+        public AxisScaleView ScaleView { get; } = new AxisScaleView();
     }
 
     public class AxisScaleView
@@ -156,15 +146,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class Title : ChartNamedElement
     {
-        public Title()
-        {
-            Position = new ElementPosition();
-        }
-
         public string Text { get; set; }
         public string DockedToChartArea { get; set; }
         public ContentAlignment Alignment { get; set; }
-        public ElementPosition Position { get; private set; }
+        public ElementPosition Position { get; } = new ElementPosition();
     }
 
     public class ElementPosition
