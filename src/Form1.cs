@@ -110,12 +110,13 @@ namespace Test_WFA
                 };
 
                 // Size must be set after construction because Marshal.SizeOf needs the struct; the
-                // unmanaged copy is what the system reads.
+                // unmanaged copy is what the system reads, during the call only.
                 devBroadcastDeviceInterface.Size = Marshal.SizeOf(devBroadcastDeviceInterface);
                 IntPtr devBroadcastDeviceInterfaceBuffer = Marshal.AllocHGlobal(devBroadcastDeviceInterface.Size);
                 Marshal.StructureToPtr(devBroadcastDeviceInterface, devBroadcastDeviceInterfaceBuffer, true);
 
                 notificationHandle = RegisterDeviceNotification(windowHandle, devBroadcastDeviceInterfaceBuffer, 0);
+                Marshal.FreeHGlobal(devBroadcastDeviceInterfaceBuffer);
             }
 
             public static void UnregisterUsbDeviceNotification()
@@ -205,7 +206,8 @@ namespace Test_WFA
                 return;
             }
 
-            ValNum_double = Convert.ToDouble(ValNum.Text);
+            // Text that is not a number, such as a lone dot, reads as 0 and falls back to 2.5 V.
+            double.TryParse(ValNum.Text, out ValNum_double);
 
             // Out-of-range entries fall back to 2.5 V rather than being clamped to the nearest
             // limit.
@@ -475,21 +477,24 @@ namespace Test_WFA
             
             // Step function, second level, low voltage
             double step;
-            // An empty Step 2 field gives step 0, which fails the range test and disables
-            // stepping.
+            // An empty or non-numeric Step 2 field gives step 0, which fails the range test and
+            // disables stepping.
             if (StepLow.Text == "")
                 step = 0;
-            else step = Convert.ToDouble(StepLow.Text);
+            else double.TryParse(StepLow.Text, out step);
+            // An empty or non-numeric Duty Cycle field gives 0 %: the output stays at the set level.
+            double dutyCycle;
+            double.TryParse(DutyCycleVal.Text, out dutyCycle);
             
-            // Step mode requires a second level strictly between 2 and 31 V, Adv mode and the
-            // output enabled.
-            if (step > 2 && step < 31 && AdvBtn.Checked == true && gpPinValues[2] == 1)
+            // Step mode requires a second level from 2.5 V, the lowest that the wiper reaches, to
+            // under 31 V, Adv mode and the output enabled.
+            if (step >= 2.5 && step < 31 && AdvBtn.Checked == true && gpPinValues[2] == 1)
             {
-                if (Resolution < 10*Convert.ToDouble(DutyCycleVal.Text))
+                if (Resolution < 10*dutyCycle)
                     SetOutput(step);
                 else if (Resolution > 1000)
                     Resolution = 0;
-                else if (Resolution > 10*Convert.ToDouble(DutyCycleVal.Text))
+                else if (Resolution > 10*dutyCycle)
                     SetOutput(i);
             }
 
@@ -517,7 +522,7 @@ namespace Test_WFA
             if (WindowSizeVal.Text == "")
                 WindowSize = currentMeasureTime*0.1;
             else
-                WindowSize = Convert.ToDouble(WindowSizeVal.Text);
+                double.TryParse(WindowSizeVal.Text, out WindowSize);
             
             if (SimpleBtn.Checked == true || (gpPinValues[2] ==1 && WindowSizeVal.Text == "" ) ) 
                 WindowSize = 10000;
@@ -548,7 +553,7 @@ namespace Test_WFA
             {
                 period = 1;
             }
-            else period = Convert.ToDouble(FrequencyVal.Text);
+            else double.TryParse(FrequencyVal.Text, out period);
             // Each 1 ms tick advances Resolution by 1000 / period, so a cycle of 1000 takes Period
             // ms; periods under 1 ms are clamped to 1.
             if (period < 1)

@@ -115,6 +115,11 @@ namespace Test_WFA.Tests
             box.Text = "31";
             Assert.Equal(2.5, Field<double>("i"));
             Assert.Equal(1, Field<TrackBar>("TrackVout").Value);
+
+            // A lone dot is not a number either.
+            box.Text = "12";
+            box.Text = ".";
+            Assert.Equal(2.5, Field<double>("i"));
         }
 
         [Fact]
@@ -265,6 +270,16 @@ namespace Test_WFA.Tests
             Tick();
             Assert.Equal(172.83, Shown("HexVal"), 2);
             Tick(6);
+            Assert.Equal(73.54, Shown("HexVal"), 2);
+
+            // Step 2 under 2.5 V, below the wiper's reach, and an empty Duty Cycle each keep the
+            // set level through the next cycle.
+            Field<TextBox>("StepLow").Text = "2.2";
+            Tick(7);
+            Assert.Equal(73.54, Shown("HexVal"), 2);
+            Field<TextBox>("StepLow").Text = "3";
+            Field<TextBox>("DutyCycleVal").Text = "";
+            Tick(7);
             Assert.Equal(73.54, Shown("HexVal"), 2);
         }
 
