@@ -51,10 +51,10 @@ namespace Test_WFA
         static extern int SelectDev(int whichDevice);
 
         [DllImport("MCP2221DLL-UM_x86.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Unicode, SetLastError = true)]
-        static extern int WriteI2cData(byte whichDevice, byte[] whichDevice1, int whichDevice2, int whichDevice3);
+        static extern int WriteI2cData(byte address, byte[] data, int count, int rate);
 
         [DllImport("MCP2221DLL-UM_x86.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Unicode, SetLastError = true)]
-        static extern int ReadI2cData(byte whichDevice, byte[] whichDevice1, int whichDevice2, int whichDevice3);
+        static extern int ReadI2cData(byte address, byte[] data, int count, int rate);
 
         [DllImport("MCP2221DLL-UM_x86.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Unicode)]
         static extern int GetClockPinDividerValue(int whichSetting);
