@@ -217,7 +217,7 @@ namespace Test_WFA
                 i = ValNum_double;
 
             // Move Slider accordingly
-            TrackVout.Value = (int)(Convert.ToInt16((i-2) * 2));
+            TrackVout.Value = Convert.ToInt16((i-2) * 2);
         }
 
         private void trackBar1_Scroll(object sender, EventArgs e)
@@ -320,11 +320,11 @@ namespace Test_WFA
                 gpPinValues[1] = 0; // PC817 for 470 ohms
                 SetGpPinConfiguration(1, gpPinDesignations, gpPinDirections, gpPinValues);
                 SetGpPinConfiguration(0, gpPinDesignations, gpPinDirections, gpPinValues);
-                R2 = 470;
+                R2 = current_limit;
                 R3 = R2 * Va / (output - Va);
                 // Worked example for 20 V: R3 = 470 * 1.227 / 18.773 = 30.72, result = (30.72 - 3)
                 // / 0.195 + 90 / 20 = 146.65, written as 147.
-                result = (R3 - Vbe) / I1 + 10 * 9 / output;
+                result = (R3 - Vbe) / I1 + 90 / output;
             }
 
             // Writing to appropriate MCP466x0s Address
@@ -395,7 +395,7 @@ namespace Test_WFA
                 {
                     currentMeasured = (float)(0.779 * (((senseHigh & 0x7F) * 16) + (senseLow / 16)));
                     // Readings under 2 mA are forced to zero.
-                    if (currentMeasured < 2) currentMeasured = (float)(0.0);
+                    if (currentMeasured < 2) currentMeasured = 0;
                 }
                 else
                 {
@@ -405,7 +405,7 @@ namespace Test_WFA
                     senseLow = (~senseLow) & 0xFF;
                     currentMeasured = (float)(-0.779 * (((senseHigh & 0x7F) * 16) + (senseLow / 16)));
                     // Negative readings below -10 mA are also forced to zero.
-                    if (currentMeasured < -10) currentMeasured = (float)(0.0);
+                    if (currentMeasured < -10) currentMeasured = 0;
                 }
             }
 
@@ -426,8 +426,8 @@ namespace Test_WFA
             // if current or value goes to zero or cross the line
             if (voltageMeasured <= 0)
             {
-                voltageMeasured = (float)(0.0);
-                  currentMeasured = (float)(0.0);
+                voltageMeasured = 0;
+                  currentMeasured = 0;
             }
             
             // Manual iLoad Compensator
